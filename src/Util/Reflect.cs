@@ -13,7 +13,7 @@ namespace WaterproofBuildings.Util
         /// Only non-public instance members of the runtime type are searched, and parameter types
         /// must match exactly. A miss returns null.
         /// </summary>
-        public static MethodInfo GetMethod(this         object obj, string methodName, Type[] parameters) => obj.GetType()!.GetMethod(methodName, PrivateFlags, Type.DefaultBinder, parameters, null);
+        public static MethodInfo GetMethod(this         object obj, string methodName, Type[] parameters) => obj.GetType()!.GetMethod(methodName, PrivateFlags | BindingFlags.ExactBinding, Type.DefaultBinder, parameters, null);
         /// <summary>
         /// Looks up a field, not a property. Private fields declared on a base type are not found.
         /// </summary>
