@@ -5,7 +5,7 @@ using WaterproofBuildings.Util;
 new WaterproofBuildings.WaterproofBuildings().Awake();
 var piece = new WearNTear();
 var updateWear = piece.GetMethod("UpdateWear", [typeof(float)]);
-var rainTimer = piece.GetProperty("m_rainTimer");
+var rainTimer = piece.GetField("m_rainTimer");
 foreach (var seconds in args)
 {
     updateWear.Invoke(piece, [float.Parse(seconds)]);

@@ -27,7 +27,7 @@ public class Tests
         var updateWear = piece.GetMethod("UpdateWear", [typeof(float)]);
         foreach (var time in new[] { 5f, 10f, 20f })
             updateWear.Invoke(piece, [time]);
-        Assert.Equal(20f, piece.GetProperty("m_rainTimer").GetValue(piece));
+        Assert.Equal(20f, piece.GetField("m_rainTimer").GetValue(piece));
     }
 
     [Fact]
@@ -37,10 +37,10 @@ public class Tests
         Assert.Equal(typeof(int), sample.GetMethod("Take", [typeof(int)]).GetParameters()[0].ParameterType);
         Assert.Null(sample.GetMethod("Take", [typeof(string)]));
         Assert.Null(sample.GetMethod("Open", Type.EmptyTypes));
-        Assert.NotNull(sample.GetProperty("own"));
-        Assert.Null(sample.GetProperty("hidden"));
-        Assert.Null(sample.GetProperty("count"));
-        Assert.NotNull(typeof(Sample).GetStaticProperty("count"));
-        Assert.Null(typeof(Sample).GetStaticProperty("own"));
+        Assert.NotNull(sample.GetField("own"));
+        Assert.Null(sample.GetField("hidden"));
+        Assert.Null(sample.GetField("count"));
+        Assert.NotNull(typeof(Sample).GetStaticField("count"));
+        Assert.Null(typeof(Sample).GetStaticField("own"));
     }
 }

@@ -23,7 +23,7 @@ namespace WaterproofBuildings.Patches
                 }
                 else
                 {
-                    _rainTimer = __instance.GetProperty("m_rainTimer");
+                    _rainTimer = __instance.GetField("m_rainTimer");
                 }
             }
         }
