@@ -6,12 +6,12 @@ namespace WaterproofBuildings.Patches
 {
     public class WearNTearPatches
     {
-        [HarmonyPatch(typeof(global::WearNTear), "UpdateWear")]
+        [HarmonyPatch(typeof(WearNTear), "UpdateWear")]
         public static class UpdateWear
         {
             private static FieldInfo _rainTimer;
 
-            private static void Prefix(global::WearNTear __instance)
+            private static void Prefix(WearNTear __instance)
             {
                 // The first call only caches the field, so that instance's timer is not reset
                 // until its next wear update.

@@ -13,11 +13,11 @@ namespace WaterproofBuildings.Util
         /// Only non-public instance members of the runtime type are searched, and parameter types
         /// must match exactly. A miss returns null.
         /// </summary>
-        public static MethodInfo GetMethod(this      object obj, string methodName, Type[] parameters) => obj.GetType()!.GetMethod(methodName, PrivateFlags | BindingFlags.ExactBinding, Type.DefaultBinder, parameters, null);
+        public static MethodInfo GetMethod(this      object obj, string methodName, Type[] parameters) => obj.GetType().GetMethod(methodName, PrivateFlags | BindingFlags.ExactBinding, Type.DefaultBinder, parameters, null);
         /// <summary>
         /// Private fields declared on a base type are not found.
         /// </summary>
-        public static FieldInfo  GetField(this       object obj, string fieldName)                     => obj.GetType()!.GetField(fieldName, PrivateFlags);
+        public static FieldInfo  GetField(this       object obj, string fieldName)                     => obj.GetType().GetField(fieldName, PrivateFlags);
         /// <summary>
         /// Looks up a non-public static field on the given type.
         /// </summary>
